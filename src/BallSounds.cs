@@ -33,11 +33,11 @@ public class BallSounds : MonoBehaviour {
     /// <summary>
     /// Play restarts the one source, cutting off any clip still sounding.
     /// </summary>
-    private void SetupAndPlayAudio(AudioClip[] audioClip) {
+    private void SetupAndPlayAudio(AudioClip[] audioClips) {
         // The int overload excludes the max, so every clip can be picked; the array must not be
         // empty.
-        int randomAudioIndex = Random.Range(0, audioClip.Length);
-        audioSource.clip = audioClip[randomAudioIndex];
+        int randomAudioIndex = Random.Range(0, audioClips.Length);
+        audioSource.clip = audioClips[randomAudioIndex];
         audioSource.Play();
     }
 }
